@@ -21,9 +21,8 @@ namespace ecoboost
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-            Window ustawienia = new Ustawienia();
             // Modeless: each click opens another settings window.
-            ustawienia.Show();
+            new Ustawienia().Show();
         }
 
         private void Stop(object sender, MouseButtonEventArgs e)
